@@ -1,0 +1,42 @@
+using Ixridex.ERP.Model;
+using System.Windows.Forms;
+using Galdalin.POS.BLL;
+
+using IxridexLib.Function;
+using SNts;													 
+using SNts1;
+using BtnNameSpace;
+
+namespace App.Forms
+{
+	using App.Resources;
+
+	using System.ComponentModel;
+	using System.Windows.Forms;
+	using IxridexLib.Controls;
+	/// <summary>
+	/// Confirmation dialog with a message, up to three buttons and a loading indicator.
+	/// </summary>
+	public class ConfirmationForm : Form
+	{
+		internal Label messageLabel;
+		internal GroupBox buttonGroupBox;
+		internal MButton firstButton;
+		internal MButton secondButton;
+		internal Label statusLabel;
+		internal MLoading loading;
+
+		internal IContainer components;
+		internal MButton thirdButton;
+		/// <summary>
+		/// Carries the answer along with the dialog it belongs to.
+		/// </summary>
+		private sealed class ConfirmContext
+		{
+
+			internal bool result;
+			internal ConfirmationForm form;
+		}
+
+	}
+}

@@ -1,0 +1,10 @@
+using HaierLib.Controls;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace App.Forms
+{
+  public partial class DetailForm : Form
+  {
+  }
+}

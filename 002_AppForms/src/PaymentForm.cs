@@ -1,0 +1,9 @@
+using HaierLib.Controls;
+using System.Windows.Forms;
+
+namespace App.Forms
+{
+  public partial class PaymentForm : Form
+  {
+  }
+}

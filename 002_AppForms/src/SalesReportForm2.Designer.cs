@@ -1,0 +1,97 @@
+using Galdalin.POS.BLL;
+using System.ComponentModel;
+using System.Threading;
+using System.Windows.Forms;
+using IxridexLib.Controls;
+using App.Forms;
+
+namespace App.Forms
+{
+    public class SalesReportForm2 : Form
+    {
+        // Fields
+        internal AQ service;
+        internal ItemListForm itemListForm;
+        internal ProductTreeForm productTreeForm;
+        internal Catalog catalog;
+        internal RecordListForm2 recordListForm;
+        internal Thread workerThread;
+        internal bool flag1;
+        internal bool flag2;
+        internal bool flag3;
+        internal bool flag4;
+        internal double amount;
+        internal IContainer components;
+        internal Panel panel1;
+        internal MDatePicker mDatePicker1;
+        internal MTextBox mTextBox1;
+        internal MTextBox mTextBox2;
+        internal Label label1;
+        internal Label label2;
+        internal Label label3;
+        internal Label label4;
+        internal ToolStrip toolStrip1;
+        internal ToolStripButton toolStripButton1;
+        internal ToolStripSeparator toolStripSeparator1;
+        internal ToolStripButton toolStripButton2;
+        internal ToolStripButton toolStripButton3;
+        internal ToolStripSeparator toolStripSeparator2;
+        internal ToolStripButton toolStripButton4;
+        internal ToolStripButton toolStripButton5;
+        internal ToolStripSeparator toolStripSeparator3;
+        internal ToolStripButton toolStripButton6;
+        internal ButtonTextBox buttonTextBox1;
+        internal Label label5;
+        internal Label label6;
+        internal ToolStripButton toolStripButton7;
+        internal ToolStripSeparator toolStripSeparator4;
+        internal Panel panel2;
+        internal MDataGridView mDataGridView1;
+        internal DataGridViewTextBoxColumn column1;
+        internal DataGridViewTextBoxColumn column2;
+        internal DataGridViewTextBoxColumn column3;
+        internal DataGridViewTextBoxColumn column4;
+        internal DataGridViewTextBoxColumn column5;
+        internal DataGridViewTextBoxColumn column6;
+        internal DataGridViewTextBoxColumn column7;
+        internal DataGridViewTextBoxColumn column8;
+        internal DataGridViewTextBoxColumn column9;
+        internal DataGridViewTextBoxColumn column10;
+        internal DataGridViewTextBoxColumn column11;
+        internal DataGridViewCheckBoxColumn checkColumn1;
+        internal Label label7;
+        internal MComboBox mComboBox1;
+        internal MLable mLable1;
+        internal MButton mButton1;
+        internal ButtonTextBox buttonTextBox2;
+        internal MLable mLable2;
+        internal System.Windows.Forms.Timer timer1;
+        internal Panel panel3;
+        internal ToolStripButton toolStripButton8;
+        internal ToolStripSeparator toolStripSeparator5;
+        internal Panel panel4;
+        internal MLable mLable3;
+        internal MLable mLable4;
+        internal Panel panel5;
+        internal MLable mLable5;
+        internal LoadWait loadWait1;
+        internal MLable mLable6;
+        internal MLable mLable7;
+        internal MSplitter mSplitter1;
+        internal DataGridViewTextBoxColumn column12;
+        internal DataGridViewTextBoxColumn column13;
+        internal NavigationItem navigationItem1;
+        internal ContextMenuStrip contextMenuStrip1;
+        internal ToolStripMenuItem toolStripMenuItem1;
+        internal ToolStripMenuItem toolStripMenuItem2;
+        internal ToolStripSeparator toolStripSeparator6;
+        internal ToolStripSeparator toolStripSeparator7;
+        internal ToolStripMenuItem toolStripMenuItem3;
+        internal ToolStripButton toolStripButton9;
+        internal ToolStripMenuItem toolStripMenuItem4;
+        internal ToolStripMenuItem toolStripMenuItem5;
+        internal ToolStripMenuItem toolStripMenuItem6;
+        internal MComboBox mComboBox2;
+        internal Label label8;
+    }
+}
