@@ -1,11 +1,6 @@
-using Ixridex.ERP.Model;
 using System.Windows.Forms;
 using Galdalin.POS.BLL;
 
-using IxridexLib.Function;
-using SNts;													 
-using SNts1;
-using BtnNameSpace;
 
 namespace App.Forms
 {
@@ -13,7 +8,7 @@ namespace App.Forms
 
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using IxridexLib.Controls;
+	using HaierLib.Controls;
 	/// <summary>
 	/// Confirmation dialog with a message, up to three buttons and a loading indicator.
 	/// </summary>

@@ -28,5 +28,11 @@ namespace App.Forms
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { table = value; }
         }
+
+		private void InitializeComponent()
+		{
+			this.ClientSize = new System.Drawing.Size(320, 80);
+			this.Text = "数据表";
+		}
 	}
 }

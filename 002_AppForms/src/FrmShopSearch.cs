@@ -1,12 +1,7 @@
-using Ixridex.ERP.Model;
 using System.Data;
 using System.Windows.Forms;
 using Galdalin.POS.BLL;
 
-using IxridexLib.Function;
-using SNts;													 
-using SNts1;
-using BtnNameSpace;
 
 namespace App.Forms
 {	
@@ -24,6 +19,17 @@ namespace App.Forms
 		internal int count;
 		internal DataTable table;
 		internal DataTable detailTable;
+		/// <summary>
+		/// A named query value, as SalesReportForm sends it to the ViewBuilder.
+		/// </summary>
+		internal string name;
+		internal object value;
+
+		public QueryResult(string name, object value)
+		{
+			this.name = name;
+			this.value = value;
+		}
 	}
 }
 

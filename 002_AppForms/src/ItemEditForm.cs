@@ -10,7 +10,11 @@ namespace App.Forms
   public partial class ItemEditForm : Form
   {
     [DebuggerNonUserCode]
-    public ItemEditForm() => this.Load += new EventHandler(this.ItemEditForm_Load);
+    public ItemEditForm()
+    {
+      this.Load += new EventHandler(this.ItemEditForm_Load);
+      this.InitializeComponent();
+    }
 
     [DebuggerStepThrough]
     private void ItemEditForm_Load(object sender, EventArgs e)
@@ -22,6 +26,7 @@ namespace App.Forms
       this.NoteTextBox.Text = this.ItemData.cev.Rows[0]["会员卡号"].ToString();
       this.TaxTextBox.Text = this.ItemData.cev.Rows[0]["卡种"].ToString();
       this.DiscountTextBox.Text = this.ItemData.cev.Rows[0]["VIP级别"].ToString();
+      this.RateTextBox.Text = this.ItemData.cev.Rows[0]["折扣"].ToString();
       // The edit boxes start out equal to the current growth value and points shown above them.
       this.TotalTextBox.Text = this.PriceTextBox.Text;
       this.CostTextBox.Text = this.NameTextBox.Text;

@@ -1,12 +1,7 @@
-using Ixridex.ERP.Model;
 using System.Data;
 using System.Windows.Forms;
 using Galdalin.POS.BLL;
 
-using IxridexLib.Function;
-using SNts;													 
-using SNts1;
-using BtnNameSpace;
 
 namespace App.Forms
 {
@@ -17,14 +12,14 @@ using App.Resources;
 
 	using System.ComponentModel;
 	using System.Windows.Forms;
-    using IxridexLib.Controls;
+    using HaierLib.Controls;
 	/// <summary>
 	/// Item lookup screen with a master grid above a detail grid, split by a splitter, with filter
 	/// controls in a top panel.
 	/// </summary>
 	public class ItemLookupForm : Form
 	{
-		internal IxridexLib.Controls.ButtonTextBox searchTextBox;
+		internal HaierLib.Controls.ButtonTextBox searchTextBox;
 
 		internal Label categoryLabel;
 		/// <summary>

@@ -2,7 +2,6 @@ namespace App.Forms
 {
     using HaierLib.Controls;
     using HaierLib.Function;
-    using Galdalin.POS.Common;
     using Galdalin.POS.Interface;
     using System.ComponentModel;
     using System.Windows.Forms;

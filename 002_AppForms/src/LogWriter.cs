@@ -2,8 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using App.Forms;
 using Galdalin.POS.BLL;
-using IxridexLib;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 namespace App.Forms
 {
     /// <summary>

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 using Galdalin.POS.BLL;
 
 namespace App.Forms

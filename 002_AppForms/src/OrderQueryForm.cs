@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 using Galdalin.POS.BLL;
 
 namespace App.Forms
@@ -72,8 +72,8 @@ namespace App.Forms
         internal string filterText;
         internal DataView dataView;
         /// <summary>
-        /// Typed by the single-letter class V, whose code is not shown here.
+        /// The same service as SalesReportForm's: it builds the queried table.
         /// </summary>
-        internal V service;
+        internal ViewBuilder service;
     }
 }

@@ -39,5 +39,28 @@ namespace App.Forms
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { product = value; }
         }
+
+		private void InitializeComponent()
+		{
+			this.label3 = new Label { Text = "编号", AutoSize = true };
+			this.valueLabel1 = new MLable { AutoSize = true };
+			this.label4 = new Label { Text = "名称", AutoSize = true };
+			this.valueLabel2 = new MLable { AutoSize = true };
+			this.label5 = new Label { Text = "库存", AutoSize = true };
+			this.label2 = new Label { AutoSize = true };
+			this.label1 = new Label { Text = "入库数量", AutoSize = true };
+			this.numberBox1 = new NumberTextBox { Text = "0" };
+			this.buttonOk = new MButton { Text = "入库" };
+			this.buttonCancel = new MButton { Text = "取消", DialogResult = DialogResult.Cancel };
+			this.groupBox1 = new GroupBox { Text = "商品入库", Dock = DockStyle.Fill };
+			TableLayoutPanel layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
+			layout.Controls.AddRange(new Control[] { this.label3, this.valueLabel1, this.label4, this.valueLabel2, this.label5, this.label2, this.label1, this.numberBox1, this.buttonOk, this.buttonCancel });
+			this.groupBox1.Controls.Add(layout);
+			this.Controls.Add(this.groupBox1);
+			this.buttonOk.Click += this.buttonOk_Click;
+			this.AcceptButton = this.buttonOk;
+			this.ClientSize = new System.Drawing.Size(300, 200);
+			this.Text = "商品入库";
+		}
 	}
 }

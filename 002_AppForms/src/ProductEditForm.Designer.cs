@@ -48,5 +48,35 @@ namespace App.Forms
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { product = value; }
         }
+
+		private void InitializeComponent()
+		{
+			this.label1 = new Label { Text = "编号", AutoSize = true };
+			this.valueLabel1 = new MLable { AutoSize = true };
+			this.label2 = new Label { Text = "类别", AutoSize = true };
+			this.valueLabel2 = new MLable { AutoSize = true };
+			this.label8 = new Label { Text = "名称", AutoSize = true };
+			this.textBox1 = new MTextBox();
+			this.label4 = new Label { Text = "单价", AutoSize = true };
+			this.numberBox1 = new NumberTextBox();
+			this.label5 = new Label { Text = "进价", AutoSize = true };
+			this.numberBox2 = new NumberTextBox();
+			this.label6 = new Label { Text = "库存", AutoSize = true };
+			this.numberBox3 = new NumberTextBox();
+			this.label7 = new Label { Visible = false };
+			this.numberBox4 = new NumberTextBox { Visible = false };
+			this.label3 = new Label { AutoSize = true };
+			this.buttonOk = new MButton { Text = "保存" };
+			this.buttonCancel = new MButton { Text = "取消", DialogResult = DialogResult.Cancel };
+			this.groupBox1 = new GroupBox { Text = "修改商品", Dock = DockStyle.Fill };
+			TableLayoutPanel layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
+			layout.Controls.AddRange(new Control[] { this.label1, this.valueLabel1, this.label2, this.valueLabel2, this.label8, this.textBox1, this.label4, this.numberBox1, this.label5, this.numberBox2, this.label6, this.numberBox3, this.label7, this.numberBox4, this.label3, this.buttonOk, this.buttonCancel });
+			this.groupBox1.Controls.Add(layout);
+			this.Controls.Add(this.groupBox1);
+			this.buttonOk.Click += this.buttonOk_Click;
+			this.AcceptButton = this.buttonOk;
+			this.ClientSize = new System.Drawing.Size(300, 280);
+			this.Text = "修改商品";
+		}
 	}
 }

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 
-using IxridexLib.Controls;
+using HaierLib.Controls;
 using App.Forms;
 
 namespace App.Forms

@@ -3,7 +3,6 @@ namespace App.Forms
     using HaierLib.Controls;
     using HaierLib.Function;
     using Galdalin.POS.BLL;
-    using Galdalin.POS.Common;
     using Galdalin.POS.Interface;
     using System.ComponentModel;
     using System.Threading;

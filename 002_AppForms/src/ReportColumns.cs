@@ -2,7 +2,6 @@ namespace App.Forms
 {
     using HaierLib.Controls;
     using Galdalin.POS.BLL;
-    using Galdalin.POS.Common;
     using Galdalin.POS.Interface;
 
     /// <summary>

@@ -3,7 +3,6 @@ namespace App.Forms
     using HaierLib.Controls;
     using HaierLib.Function;
     using Galdalin.POS.BLL;
-    using Galdalin.POS.Common;    
     using System.ComponentModel;
     using System.Threading;
     using System.Windows.Forms;

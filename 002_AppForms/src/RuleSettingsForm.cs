@@ -6,7 +6,7 @@ using System.Drawing.Imaging;
 
 
 
-using IxridexLib.Controls;
+using HaierLib.Controls;
 
 using Galdalin.POS.BLL;
 using Galdalin.POS.Interface;

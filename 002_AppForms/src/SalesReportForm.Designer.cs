@@ -1,5 +1,6 @@
 using HaierLib.Controls;
 using Galdalin.POS.BLL;
+using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
@@ -63,5 +64,74 @@ namespace App.Forms
     internal ToolStripMenuItem PrintMenuItem;
     internal MComboBox SortBox;
     internal Label SortLabel;
+
+    private void InitializeComponent()
+    {
+      this.PeriodLabel = new Label { Text = "查询方式", AutoSize = true };
+      this.PeriodBox = new MComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+      this.PeriodBox.Items.AddRange(new object[] { "单号", "会员编号", "来源", "商品", "商品与来源", "日期", "日期(按期)", "商品与日期" });
+      this.PeriodBox.SelectedIndex = 0;
+      this.SearchBox = new ButtonTextBox { Width = 120 };
+      this.SortLabel = new Label { Text = "来源", AutoSize = true };
+      this.SortBox = new MComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+      this.DatePart = new MDatePart();
+      this.RunButton = new MButton { Text = "查询" };
+      this.LoadIndicator = new LoadWait { Visible = false };
+      this.AllRadio = new RadioButton { Visible = false };
+      this.ActiveRadio = new RadioButton { Visible = false };
+      this.InactiveRadio = new RadioButton { Visible = false };
+      this.DailyRadio = new RadioButton { Visible = false };
+      this.WeeklyRadio = new RadioButton { Visible = false };
+      this.MonthlyRadio = new RadioButton { Visible = false };
+      this.CustomRadio = new RadioButton { Visible = false };
+      this.DefaultRadio = new RadioButton { Visible = false };
+      this.FilterPanel = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
+      this.FilterPanel.Controls.AddRange(new Control[] { this.PeriodLabel, this.PeriodBox, this.SearchBox, this.SortLabel, this.SortBox, this.DatePart, this.RunButton, this.LoadIndicator, this.AllRadio, this.ActiveRadio, this.InactiveRadio, this.DailyRadio, this.WeeklyRadio, this.MonthlyRadio, this.CustomRadio, this.DefaultRadio });
+      this.NumberColumn = new DataGridViewTextBoxColumn { HeaderText = "单号", DataPropertyName = "单号" };
+      this.DateColumn = new DataGridViewTextBoxColumn { HeaderText = "日期", DataPropertyName = "日期" };
+      this.DescriptionColumn = new DataGridViewTextBoxColumn { HeaderText = "会员编号", DataPropertyName = "会员编号" };
+      this.TitleColumn = new DataGridViewTextBoxColumn { HeaderText = "商品", DataPropertyName = "商品" };
+      this.SummaryQtyColumn = new DataGridViewTextBoxColumn { HeaderText = "数量", DataPropertyName = "数量" };
+      this.AmountColumn = new DataGridViewTextBoxColumn { HeaderText = "金额", DataPropertyName = "金额" };
+      this.TypeColumn = new DataGridViewTextBoxColumn { HeaderText = "来源", DataPropertyName = "来源" };
+      this.SummaryCodeColumn = new DataGridViewTextBoxColumn { Visible = false };
+      this.SummaryNameColumn = new DataGridViewTextBoxColumn { Visible = false };
+      this.SummaryTotalColumn = new DataGridViewTextBoxColumn { Visible = false };
+      this.ExportMenuItem = new ToolStripMenuItem { Text = "导出" };
+      this.PrintMenuItem = new ToolStripMenuItem { Text = "打印" };
+      this.RowMenu = new ContextMenuStrip();
+      this.RowMenu.Items.AddRange(new ToolStripItem[] { this.ExportMenuItem, this.PrintMenuItem });
+      this.ResultGrid = new MDataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, ReadOnly = true, AllowUserToAddRows = false };
+      this.ResultGrid.Columns.AddRange(new DataGridViewColumn[] { this.NumberColumn, this.DateColumn, this.DescriptionColumn, this.TitleColumn, this.SummaryQtyColumn, this.AmountColumn, this.TypeColumn, this.SummaryCodeColumn, this.SummaryNameColumn, this.SummaryTotalColumn });
+      this.EmptyLabel = new Label { Visible = false };
+      this.SplitPanel = new Panel { Dock = DockStyle.Fill };
+      this.SplitPanel.Controls.AddRange(new Control[] { this.ResultGrid, this.EmptyLabel });
+      this.ColumnSplitter = new MSplitter { Dock = DockStyle.Bottom };
+      // The detail grid has no data behind it in this program; it stays hidden.
+      this.DetailCodeColumn = new DataGridViewTextBoxColumn();
+      this.DetailNameColumn = new DataGridViewTextBoxColumn();
+      this.DetailQtyColumn = new DataGridViewTextBoxColumn();
+      this.DetailPriceColumn = new DataGridViewTextBoxColumn();
+      this.DetailTotalColumn = new DataGridViewTextBoxColumn();
+      this.DetailTaxColumn = new DataGridViewTextBoxColumn();
+      this.DetailDiscountColumn = new DataGridViewTextBoxColumn();
+      this.DetailNoteColumn = new DataGridViewTextBoxColumn();
+      this.DetailStatusColumn = new DataGridViewTextBoxColumn();
+      this.DetailDateColumn = new DataGridViewTextBoxColumn();
+      this.DetailUserColumn = new DataGridViewTextBoxColumn();
+      this.DetailRefColumn = new DataGridViewTextBoxColumn();
+      this.DetailGrid = new MDataGridView { Dock = DockStyle.Fill };
+      this.DetailGrid.Columns.AddRange(new DataGridViewColumn[] { this.DetailCodeColumn, this.DetailNameColumn, this.DetailQtyColumn, this.DetailPriceColumn, this.DetailTotalColumn, this.DetailTaxColumn, this.DetailDiscountColumn, this.DetailNoteColumn, this.DetailStatusColumn, this.DetailDateColumn, this.DetailUserColumn, this.DetailRefColumn });
+      this.DetailPanel = new Panel { Dock = DockStyle.Bottom, Visible = false };
+      this.DetailPanel.Controls.Add(this.DetailGrid);
+      this.FooterLabel = new Label { Text = "记录数", AutoSize = true };
+      this.FooterDisplay = new MLable { AutoSize = true };
+      this.FooterPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 24 };
+      this.FooterPanel.Controls.AddRange(new Control[] { this.FooterLabel, this.FooterDisplay });
+      this.Controls.AddRange(new Control[] { this.SplitPanel, this.ColumnSplitter, this.DetailPanel, this.FooterPanel, this.FilterPanel });
+      this.RunButton.Click += new EventHandler(this.RunButton_Click);
+      this.ClientSize = new System.Drawing.Size(900, 460);
+      this.Text = "销售报表";
+    }
   }
 }

@@ -9,6 +9,26 @@ namespace App.Forms
 {
   public partial class SalesReportForm : Form
   {
+    public SalesReportForm()
+    {
+      this.Service = new ViewBuilder(MainForm3.session);
+      this.InitializeComponent();
+      this.SortBox.Items.AddRange(this.Service.Sources());
+      this.SortBox.SelectedIndex = 0;
+    }
+
+    /// <summary>
+    /// Looks the records up with the form's choices and shows them in ResultGrid.
+    /// </summary>
+    private void RunButton_Click(object sender, EventArgs e)
+    {
+      LookupState state = new LookupState { Owner = this };
+      state.LoadTable();
+      this.View = new DataView(state.LookupTable);
+      this.ResultGrid.DataSource = this.View;
+      this.FooterDisplay.Text = this.View.Count.ToString();
+    }
+
     private sealed class LookupState
     {
       internal DataTable LookupTable;

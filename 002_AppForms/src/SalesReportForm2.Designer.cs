@@ -2,7 +2,7 @@ using Galdalin.POS.BLL;
 using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
-using IxridexLib.Controls;
+using HaierLib.Controls;
 using App.Forms;
 
 namespace App.Forms

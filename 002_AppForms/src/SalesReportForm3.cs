@@ -1,12 +1,7 @@
-using Ixridex.ERP.Model;
 using System.Data;
 using System.Windows.Forms;
 using Galdalin.POS.BLL;
 
-using IxridexLib.Function;
-using SNts;													 
-using SNts1;
-using BtnNameSpace;
 
 namespace App.Forms
 {
@@ -14,7 +9,7 @@ namespace App.Forms
 
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using IxridexLib.Controls;
+	using HaierLib.Controls;
 	/// <summary>
 	/// Sales report screen with date, option and combo filters, a master grid and a detail grid.
 	/// </summary>

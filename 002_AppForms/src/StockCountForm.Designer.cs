@@ -5,7 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 
 
-using IxridexLib.Controls;
+using HaierLib.Controls;
 using App.Forms;
 
 namespace App.Forms

@@ -7,7 +7,7 @@ namespace App.Forms
 {
   public partial class TransactionSearchForm : Form
   {
-    internal global::DetailForm Source;
+    internal DetailForm Source;
     internal Thread SearchThread;
     internal string LastQuery;
     internal bool IsSearching;

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace App.Forms
+{
+	public partial class DataSourceForm : Form
+	{
+		private void EditProTS_Load(object sender, EventArgs e)
+		{
+			this.Text = table.TableName;
+		}
+	}
+}
