@@ -1,0 +1,159 @@
+using App.Forms;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AppForms.Tests
+{
+    public class MemberDialogTests
+    {
+        private static DataRow Member(int index) => MainForm3.session.Table("会员").Rows[index];
+
+        [Fact]
+        public void PointsAndGrowthAreWrittenBackToTheMember()
+        {
+            MainForm3 main = Ui.SignedIn("1001", "123456");
+            string shown = null;
+            Ui.When<ItemEditForm>(f =>
+            {
+                shown = f.PriceTextBox.Text + " " + f.NameTextBox.Text + " " + f.RateTextBox.Text;
+                f.TotalTextBox.Text = "1300";
+                f.CostTextBox.Text = "600";
+                f.RateTextBox.Text = "0.85";
+                f.SaveButton.PerformClick();
+            });
+            Ui.Open(main, "ItemEditForm", 0);
+
+            Assert.Equal("1200 560 0.9", shown);
+            Assert.Equal("1300", Member(0)["成长值"]);
+            Assert.Equal("600", Member(0)["积分"]);
+            Assert.Equal("0.85", Member(0)["折扣"]);
+        }
+
+        [Fact]
+        public void WhatTheOperatorMayNotUseIsUncheckedAndDisabled()
+        {
+            MainForm3 main = Ui.SignedIn("1002", "888888");
+            bool fixedChecked = true, totalEnabled = true, saveEnabled = true, costEnabled = false;
+            Ui.When<ItemEditForm>(f =>
+            {
+                fixedChecked = f.FixedRadio.Checked;
+                totalEnabled = f.TotalTextBox.Enabled;
+                saveEnabled = f.SaveButton.Enabled;
+                costEnabled = f.CostTextBox.Enabled;
+                f.Close();
+            });
+            Ui.Open(main, "ItemEditForm", 1);
+
+            Assert.False(fixedChecked);
+            Assert.False(totalEnabled);
+            Assert.False(saveEnabled);
+            Assert.True(costEnabled);
+            Assert.Equal("650", Member(1)["成长值"]);
+        }
+
+        [Fact]
+        public void EditedMemberIsSaved()
+        {
+            MainForm3 main = Ui.SignedIn("1001", "123456");
+            DialogResult result = DialogResult.None;
+            Ui.When<CustomerEditForm>(f =>
+            {
+                f.textBox2.Text = "刘洋洋";
+                f.buttonOk.PerformClick();
+                result = f.result;
+            });
+            Ui.Open(main, "CustomerEditForm", 1);
+
+            Assert.Equal(DialogResult.Yes, result);
+            Assert.Equal("刘洋洋", Member(1)["姓名"]);
+        }
+
+        [Fact]
+        public void MemberClosedWithoutEditsIsNotChanged()
+        {
+            MainForm3 main = Ui.SignedIn("1001", "123456");
+            bool changed = true;
+            DialogResult result = DialogResult.None;
+            Ui.When<CustomerEditForm>(f =>
+            {
+                f.buttonOk.PerformClick();
+                changed = f.changed;
+                result = f.result;
+            });
+            Ui.Open(main, "CustomerEditForm", 2);
+
+            Assert.False(changed);
+            Assert.Equal(DialogResult.No, result);
+            Assert.Equal("陈静", Member(2)["姓名"]);
+        }
+
+        [Fact]
+        public void PickerFiltersTheMembersAndTheMainWindowShowsThePick()
+        {
+            MainForm3 main = Ui.SignedIn("1001", "123456");
+            int quoted = -1;
+            Ui.When<CustomerPickerForm>(f =>
+            {
+                f.searchBox.Text = "王'";
+                quoted = f.grid.Rows.Count;
+                f.searchBox.Text = "刘";
+                f.buttonOk.PerformClick();
+            });
+            Ui.Open(main, "CustomerPickerForm", -1);
+
+            Assert.Equal(0, quoted);
+            Assert.Contains("刘洋", main.textBox2.Text);
+        }
+
+        [Fact]
+        public void SecondPasswordTypedTwiceIsKeptForTheOperator()
+        {
+            MainForm3 main = Ui.SignedIn("1001", "123456");
+            Ui.When<Catalog>(f =>
+            {
+                f.numberBox1.Text = "2468";
+                f.numberBox2.Text = "2468";
+                f.buttonOk.PerformClick();
+            });
+            Ui.Open(main, "Catalog", -1);
+
+            Assert.Equal("2468", MainForm3.session.Operator["二级密码"]);
+        }
+
+        [Fact]
+        public void SecondPasswordsThatDifferAreNotTaken()
+        {
+            Catalog catalog = new Catalog { SelectedValue = 1357 };
+            DialogResult afterOk = DialogResult.OK;
+            Ui.When<Catalog>(f =>
+            {
+                f.numberBox1.Text = "2468";
+                f.numberBox2.Text = "2469";
+                f.buttonOk.PerformClick();
+                afterOk = f.DialogResult;
+                f.buttonCancel.PerformClick();
+            });
+            catalog.ShowDialog();
+
+            Assert.Equal(DialogResult.None, afterOk);
+            Assert.False(catalog.confirmed);
+            Assert.Equal(1357, catalog.SelectedValue);
+        }
+
+        [Fact]
+        public void DataSourceTitleNamesItsTable()
+        {
+            MainForm3 main = Ui.SignedIn("1001", "123456");
+            string title = null;
+            Ui.When<DataSourceForm>(f =>
+            {
+                title = f.Text;
+                f.Close();
+            });
+            Ui.Open(main, "DataSourceForm", 2);
+
+            Assert.Equal("商品", title);
+        }
+    }
+}
