@@ -18,8 +18,10 @@ namespace App.Forms
 			textBox4.Text = row["折扣"].ToString();
 			numberBox1.Text = row["积分"].ToString();
 			numberBox2.Text = row["成长值"].ToString();
-			datePicker1.Value = DateTime.Parse(row["生日"].ToString());
-			datePicker2.Value = DateTime.Parse(row["开卡日期"].ToString());
+			if (DateTime.TryParse(row["生日"].ToString(), out DateTime birthday))
+				datePicker1.Value = birthday;
+			if (DateTime.TryParse(row["开卡日期"].ToString(), out DateTime opened))
+				datePicker2.Value = opened;
 		}
 	}
 }

@@ -86,10 +86,14 @@ namespace App.Forms
                 case "ItemEditForm":
                     ItemRecord item = new ItemRecord { cev = row.Table.Clone() };
                     item.cev.ImportRow(row);
-                    if (this.Accepted(new ItemEditForm { CurrentItem = item }))
+                    ItemEditForm edit = new ItemEditForm { CurrentItem = item };
+                    if (this.Accepted(edit))
                     {
-                        row["成长值"] = item.cen;
-                        row["积分"] = item.ceo;
+                        // A box the operator may not use shows 0 and is disabled: it changes nothing.
+                        if (edit.TotalTextBox.Enabled)
+                            row["成长值"] = item.cen;
+                        if (edit.CostTextBox.Enabled)
+                            row["积分"] = item.ceo;
                         row["折扣"] = item.cep;
                     }
                     break;

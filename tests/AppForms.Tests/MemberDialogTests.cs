@@ -53,6 +53,22 @@ namespace AppForms.Tests
         }
 
         [Fact]
+        public void BoxesTheOperatorMayNotUseLeaveTheMemberAsItWas()
+        {
+            MainForm3 main = Ui.SignedIn("1001", "123456");
+            HaierLib.Function.w.set("权限", "PercentRadio,NoneRadio");
+            Ui.When<ItemEditForm>(f =>
+            {
+                f.CostTextBox.Text = "600";
+                f.SaveButton.PerformClick();
+            });
+            Ui.Open(main, "ItemEditForm", 0);
+
+            Assert.Equal("1200", Member(0)["成长值"]);
+            Assert.Equal("600", Member(0)["积分"]);
+        }
+
+        [Fact]
         public void EditedMemberIsSaved()
         {
             MainForm3 main = Ui.SignedIn("1001", "123456");
@@ -86,6 +102,27 @@ namespace AppForms.Tests
             Assert.False(changed);
             Assert.Equal(DialogResult.No, result);
             Assert.Equal("陈静", Member(2)["姓名"]);
+        }
+
+        [Fact]
+        public void MemberWhoseBirthdayWasClearedStillShows()
+        {
+            MainForm3 main = Ui.SignedIn("1001", "123456");
+            Ui.When<CustomerEditForm>(f =>
+            {
+                f.textBox4.Text = "";
+                f.buttonOk.PerformClick();
+            });
+            Ui.Open(main, "CustomerEditForm", 0);
+            string name = null;
+            Ui.When<CustomerDetailForm>(f =>
+            {
+                name = f.textBox2.Text;
+                f.Close();
+            });
+            Ui.Open(main, "CustomerDetailForm", 0);
+
+            Assert.Equal("王芳", name);
         }
 
         [Fact]
