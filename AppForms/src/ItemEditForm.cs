@@ -19,14 +19,14 @@ namespace App.Forms
     [DebuggerStepThrough]
     private void ItemEditForm_Load(object sender, EventArgs e)
     {
-      // Every field is read from row 0 of cev, so the table must hold at least one row before the
-      // form loads.
-      this.PriceTextBox.Text = this.ItemData.cev.Rows[0]["成长值"].ToString();
-      this.NameTextBox.Text = this.ItemData.cev.Rows[0]["积分"].ToString();
-      this.NoteTextBox.Text = this.ItemData.cev.Rows[0]["会员卡号"].ToString();
-      this.TaxTextBox.Text = this.ItemData.cev.Rows[0]["卡种"].ToString();
-      this.DiscountTextBox.Text = this.ItemData.cev.Rows[0]["VIP级别"].ToString();
-      this.RateTextBox.Text = this.ItemData.cev.Rows[0]["折扣"].ToString();
+      // Every field is read from row 0 of MemberTable, so the table must hold at least one row
+      // before the form loads.
+      this.PriceTextBox.Text = this.ItemData.MemberTable.Rows[0]["成长值"].ToString();
+      this.NameTextBox.Text = this.ItemData.MemberTable.Rows[0]["积分"].ToString();
+      this.NoteTextBox.Text = this.ItemData.MemberTable.Rows[0]["会员卡号"].ToString();
+      this.TaxTextBox.Text = this.ItemData.MemberTable.Rows[0]["卡种"].ToString();
+      this.DiscountTextBox.Text = this.ItemData.MemberTable.Rows[0]["VIP级别"].ToString();
+      this.RateTextBox.Text = this.ItemData.MemberTable.Rows[0]["折扣"].ToString();
       // The edit boxes start out equal to the current growth value and points shown above them.
       this.TotalTextBox.Text = this.PriceTextBox.Text;
       this.CostTextBox.Text = this.NameTextBox.Text;
@@ -78,9 +78,9 @@ namespace App.Forms
     {
       // Copies the edited text back into the item unparsed; the caller sees these values only when
       // the result is OK.
-      this.CurrentItem.cen = this.TotalTextBox.Text;
-      this.CurrentItem.ceo = this.CostTextBox.Text;
-      this.CurrentItem.cep = this.RateTextBox.Text;
+      this.CurrentItem.GrowthValue = this.TotalTextBox.Text;
+      this.CurrentItem.Points = this.CostTextBox.Text;
+      this.CurrentItem.Discount = this.RateTextBox.Text;
       this.DialogResult = DialogResult.OK;
       this.Close();
     }

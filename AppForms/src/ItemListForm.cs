@@ -11,7 +11,7 @@ namespace App.Forms
 		/// <summary>
 		/// The table that the service builds for the named query values.
 		/// </summary>
-		internal static DataTable 铈(QueryResult[] values, ViewBuilder service)
+		internal static DataTable BuildTable(QueryResult[] values, ViewBuilder service)
 		{
 			return service.Build(values.ToDictionary(v => v.name, v => v.value));
 		}

@@ -84,17 +84,17 @@ namespace App.Forms
             switch ((node.Parent ?? node).Name)
             {
                 case "ItemEditForm":
-                    ItemRecord item = new ItemRecord { cev = row.Table.Clone() };
-                    item.cev.ImportRow(row);
+                    ItemRecord item = new ItemRecord { MemberTable = row.Table.Clone() };
+                    item.MemberTable.ImportRow(row);
                     ItemEditForm edit = new ItemEditForm { CurrentItem = item };
                     if (this.Accepted(edit))
                     {
                         // A box the operator may not use shows 0 and is disabled: it changes nothing.
                         if (edit.TotalTextBox.Enabled)
-                            row["成长值"] = item.cen;
+                            row["成长值"] = item.GrowthValue;
                         if (edit.CostTextBox.Enabled)
-                            row["积分"] = item.ceo;
-                        row["折扣"] = item.cep;
+                            row["积分"] = item.Points;
+                        row["折扣"] = item.Discount;
                     }
                     break;
                 case "CustomerDetailForm":

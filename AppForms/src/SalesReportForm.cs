@@ -46,7 +46,7 @@ namespace App.Forms
           case 1:
           case 3:
             // Copy() gives this state its own table, separate from the one the service returned.
-            this.LookupTable = ItemListForm.铈(new QueryResult[2]
+            this.LookupTable = ItemListForm.BuildTable(new QueryResult[2]
             {
               new QueryResult("prompt", this.Owner.SearchBox.Text),
               new QueryResult("queryfilter", Convert.ToInt32(this.Owner.PeriodBox.SelectedIndex))
@@ -54,13 +54,13 @@ namespace App.Forms
             break;
           case 2:
             // Index 2 filters only by SortBox and ignores the search text and the period.
-            this.LookupTable = ItemListForm.铈(new QueryResult[1]
+            this.LookupTable = ItemListForm.BuildTable(new QueryResult[1]
             {
               new QueryResult("Queryorig", Convert.ToInt32(this.Owner.SortBox.SelectedIndex))
             }, this.Owner.Service).Copy();
             break;
           case 4:
-            this.LookupTable = ItemListForm.铈(new QueryResult[3]
+            this.LookupTable = ItemListForm.BuildTable(new QueryResult[3]
             {
               new QueryResult("prompt", this.Owner.SearchBox.Text),
               new QueryResult("queryfilter", Convert.ToInt32(this.Owner.PeriodBox.SelectedIndex)),
@@ -70,7 +70,7 @@ namespace App.Forms
           case 5:
             // The start date is passed as the date part's text, while the end date is formatted as
             // yyyy-MM-dd, for example 2020-03-31.
-            this.LookupTable = ItemListForm.铈(new QueryResult[3]
+            this.LookupTable = ItemListForm.BuildTable(new QueryResult[3]
             {
               new QueryResult("queryfilter", Convert.ToInt32(this.Owner.PeriodBox.SelectedIndex)),
               new QueryResult("startdate", this.Owner.DatePart.Text),
@@ -79,7 +79,7 @@ namespace App.Forms
             break;
           case 6:
             // Sends the same parameters as index 5.
-            this.LookupTable = ItemListForm.铈(new QueryResult[3]
+            this.LookupTable = ItemListForm.BuildTable(new QueryResult[3]
             {
               new QueryResult("queryfilter", Convert.ToInt32(this.Owner.PeriodBox.SelectedIndex)),
               new QueryResult("startdate", this.Owner.DatePart.Text),
@@ -87,7 +87,7 @@ namespace App.Forms
             }, this.Owner.Service).Copy();
             break;
           case 7:
-            this.LookupTable = ItemListForm.铈(new QueryResult[4]
+            this.LookupTable = ItemListForm.BuildTable(new QueryResult[4]
             {
               new QueryResult("prompt", this.Owner.SearchBox.Text),
               new QueryResult("queryfilter", Convert.ToInt32(this.Owner.PeriodBox.SelectedIndex)),
