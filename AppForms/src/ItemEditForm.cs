@@ -21,15 +21,15 @@ namespace App.Forms
     {
       // Every field is read from row 0 of MemberTable, so the table must hold at least one row
       // before the form loads.
-      this.PriceTextBox.Text = this.ItemData.MemberTable.Rows[0]["成长值"].ToString();
-      this.NameTextBox.Text = this.ItemData.MemberTable.Rows[0]["积分"].ToString();
-      this.NoteTextBox.Text = this.ItemData.MemberTable.Rows[0]["会员卡号"].ToString();
-      this.TaxTextBox.Text = this.ItemData.MemberTable.Rows[0]["卡种"].ToString();
-      this.DiscountTextBox.Text = this.ItemData.MemberTable.Rows[0]["VIP级别"].ToString();
-      this.RateTextBox.Text = this.ItemData.MemberTable.Rows[0]["折扣"].ToString();
+      this.GrowthTextBox.Text = this.ItemData.MemberTable.Rows[0]["成长值"].ToString();
+      this.PointsTextBox.Text = this.ItemData.MemberTable.Rows[0]["积分"].ToString();
+      this.CardNumberTextBox.Text = this.ItemData.MemberTable.Rows[0]["会员卡号"].ToString();
+      this.CardTypeTextBox.Text = this.ItemData.MemberTable.Rows[0]["卡种"].ToString();
+      this.VipLevelTextBox.Text = this.ItemData.MemberTable.Rows[0]["VIP级别"].ToString();
+      this.DiscountTextBox.Text = this.ItemData.MemberTable.Rows[0]["折扣"].ToString();
       // The edit boxes start out equal to the current growth value and points shown above them.
-      this.TotalTextBox.Text = this.PriceTextBox.Text;
-      this.CostTextBox.Text = this.NameTextBox.Text;
+      this.NewGrowthTextBox.Text = this.GrowthTextBox.Text;
+      this.NewPointsTextBox.Text = this.PointsTextBox.Text;
     }
 
     [DebuggerStepThrough]
@@ -43,14 +43,14 @@ namespace App.Forms
       if (!MControlExclusive.smethod_1(this.PercentRadio))
       {
         this.PercentRadio.Checked = false;
-        this.CostTextBox.Enabled = false;
-        this.CostTextBox.Text = "0";
+        this.NewPointsTextBox.Enabled = false;
+        this.NewPointsTextBox.Text = "0";
       }
       if (!MControlExclusive.smethod_1(this.FixedRadio))
       {
         this.FixedRadio.Checked = false;
-        this.TotalTextBox.Text = "0";
-        this.TotalTextBox.Enabled = false;
+        this.NewGrowthTextBox.Text = "0";
+        this.NewGrowthTextBox.Enabled = false;
       }
       // A bool switch can only be true or false, so the default branch that clicks Save never
       // runs.
@@ -58,13 +58,13 @@ namespace App.Forms
       {
         case false:
           this.SaveButton.Enabled = false;
-          this.MarginLabel.Enabled = false;
-          this.RateTextBox.Enabled = false;
+          this.DiscountLabel.Enabled = false;
+          this.DiscountTextBox.Enabled = false;
           break;
         case true:
           this.SaveButton.Enabled = true;
-          this.MarginLabel.Enabled = true;
-          this.RateTextBox.Enabled = true;
+          this.DiscountLabel.Enabled = true;
+          this.DiscountTextBox.Enabled = true;
           break;
         default:
           this.SaveButton.PerformClick();
@@ -78,9 +78,9 @@ namespace App.Forms
     {
       // Copies the edited text back into the item unparsed; the caller sees these values only when
       // the result is OK.
-      this.CurrentItem.GrowthValue = this.TotalTextBox.Text;
-      this.CurrentItem.Points = this.CostTextBox.Text;
-      this.CurrentItem.Discount = this.RateTextBox.Text;
+      this.CurrentItem.GrowthValue = this.NewGrowthTextBox.Text;
+      this.CurrentItem.Points = this.NewPointsTextBox.Text;
+      this.CurrentItem.Discount = this.DiscountTextBox.Text;
       this.DialogResult = DialogResult.OK;
       this.Close();
     }

@@ -90,9 +90,9 @@ namespace App.Forms
                     if (this.Accepted(edit))
                     {
                         // A box the operator may not use shows 0 and is disabled: it changes nothing.
-                        if (edit.TotalTextBox.Enabled)
+                        if (edit.NewGrowthTextBox.Enabled)
                             row["成长值"] = item.GrowthValue;
-                        if (edit.CostTextBox.Enabled)
+                        if (edit.NewPointsTextBox.Enabled)
                             row["积分"] = item.Points;
                         row["折扣"] = item.Discount;
                     }

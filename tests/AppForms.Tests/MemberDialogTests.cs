@@ -16,10 +16,10 @@ namespace AppForms.Tests
             string shown = null;
             Ui.When<ItemEditForm>(f =>
             {
-                shown = f.PriceTextBox.Text + " " + f.NameTextBox.Text + " " + f.RateTextBox.Text;
-                f.TotalTextBox.Text = "1300";
-                f.CostTextBox.Text = "600";
-                f.RateTextBox.Text = "0.85";
+                shown = f.GrowthTextBox.Text + " " + f.PointsTextBox.Text + " " + f.DiscountTextBox.Text;
+                f.NewGrowthTextBox.Text = "1300";
+                f.NewPointsTextBox.Text = "600";
+                f.DiscountTextBox.Text = "0.85";
                 f.SaveButton.PerformClick();
             });
             Ui.Open(main, "ItemEditForm", 0);
@@ -34,21 +34,21 @@ namespace AppForms.Tests
         public void WhatTheOperatorMayNotUseIsUncheckedAndDisabled()
         {
             MainForm3 main = Ui.SignedIn("1002", "888888");
-            bool fixedChecked = true, totalEnabled = true, saveEnabled = true, costEnabled = false;
+            bool fixedChecked = true, newGrowthEnabled = true, saveEnabled = true, newPointsEnabled = false;
             Ui.When<ItemEditForm>(f =>
             {
                 fixedChecked = f.FixedRadio.Checked;
-                totalEnabled = f.TotalTextBox.Enabled;
+                newGrowthEnabled = f.NewGrowthTextBox.Enabled;
                 saveEnabled = f.SaveButton.Enabled;
-                costEnabled = f.CostTextBox.Enabled;
+                newPointsEnabled = f.NewPointsTextBox.Enabled;
                 f.Close();
             });
             Ui.Open(main, "ItemEditForm", 1);
 
             Assert.False(fixedChecked);
-            Assert.False(totalEnabled);
+            Assert.False(newGrowthEnabled);
             Assert.False(saveEnabled);
-            Assert.True(costEnabled);
+            Assert.True(newPointsEnabled);
             Assert.Equal("650", Member(1)["成长值"]);
         }
 
@@ -59,7 +59,7 @@ namespace AppForms.Tests
             HaierLib.Function.w.set("权限", "PercentRadio,NoneRadio");
             Ui.When<ItemEditForm>(f =>
             {
-                f.CostTextBox.Text = "600";
+                f.NewPointsTextBox.Text = "600";
                 f.SaveButton.PerformClick();
             });
             Ui.Open(main, "ItemEditForm", 0);
