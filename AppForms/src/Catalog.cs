@@ -5,7 +5,7 @@ namespace App.Forms
 {
 	public partial class Catalog : Form
 	{
-		private void Load2ndPwd_Load(object sender, EventArgs e)
+		private void Catalog_Load(object sender, EventArgs e)
 		{
 			firstValue = SelectedValue;
 		}

@@ -28,7 +28,7 @@ namespace App.Forms
 			firstValue = -1;
             selectedValue = -1;
             confirmed = false;
-			base.Load += Load2ndPwd_Load;
+			base.Load += Catalog_Load;
 			InitializeComponent();
 		}
 

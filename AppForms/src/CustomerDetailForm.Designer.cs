@@ -48,7 +48,7 @@ namespace App.Forms
 		{
 			row = null;
 			Row = null;
-			base.Load += EditPackage_Load;
+			base.Load += CustomerDetailForm_Load;
 			InitializeComponent();
 		}
 
@@ -107,7 +107,7 @@ namespace App.Forms
 			TableLayoutPanel layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
 			layout.Controls.AddRange(new Control[] { this.label1, this.valueLabel, this.label2, this.textBox1, this.label3, this.textBox2, this.label4, sex, this.label5, this.maskedBox, this.label6, this.combo1, this.label7, this.textBox3, this.label8, this.textBox4, this.label9, this.numberBox1, this.label10, this.numberBox2, this.label11, this.datePicker1, this.label12, this.datePicker2, this.label13 });
 			this.Controls.AddRange(new Control[] { layout, this.groupBox1, this.navItem });
-			this.button3.Click += this.EditPackage_Load;
+			this.button3.Click += this.CustomerDetailForm_Load;
 			this.ClientSize = new System.Drawing.Size(360, 460);
 			this.Text = "会员资料";
 		}

@@ -5,7 +5,7 @@ namespace App.Forms
 {
 	public partial class CustomerDetailForm : Form
 	{
-		private void EditPackage_Load(object sender, EventArgs e)
+		private void CustomerDetailForm_Load(object sender, EventArgs e)
 		{
 			valueLabel.Text = row["会员编号"].ToString();
 			textBox1.Text = row["会员卡号"].ToString();

@@ -64,7 +64,7 @@ namespace App.Forms
 			changed = false;
 			RecordId = 0;
 			result = DialogResult.No;
-			base.Load += EditProStock_Load;
+			base.Load += CustomerEditForm_Load;
             InitializeComponent();
 		}
 

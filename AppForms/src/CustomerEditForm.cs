@@ -12,7 +12,7 @@ namespace App.Forms
 		private Control[] edits;
 		private static readonly string[] columns = { "会员卡号", "姓名", "电话", "性别", "卡种", "VIP级别", "积分", "成长值", "折扣", "生日", "开卡日期" };
 
-		private void EditProStock_Load(object sender, EventArgs e)
+		private void CustomerEditForm_Load(object sender, EventArgs e)
 		{
 			DataTable members = MainForm3.session.Table("会员");
 			member = members.AsEnumerable().First(r => r["会员编号"].ToString() == RecordId.ToString());

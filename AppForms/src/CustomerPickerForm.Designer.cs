@@ -35,7 +35,7 @@ namespace App.Forms
 		{
 			table = null;
 			Table = null;
-			base.Load += EditPackageSigned_Load;
+			base.Load += CustomerPickerForm_Load;
 			InitializeComponent();
 		}
 

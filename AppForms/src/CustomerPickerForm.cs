@@ -7,7 +7,7 @@ namespace App.Forms
 {
 	public partial class CustomerPickerForm : Form
 	{
-		private void EditPackageSigned_Load(object sender, EventArgs e)
+		private void CustomerPickerForm_Load(object sender, EventArgs e)
 		{
 			grid.DataSource = new DataView(table);
 		}

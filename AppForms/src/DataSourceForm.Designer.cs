@@ -17,7 +17,7 @@ namespace App.Forms
 		{
 			table = null;
 			Table = null;
-			base.Load += EditProTS_Load;
+			base.Load += DataSourceForm_Load;
             InitializeComponent();
 		}
 

@@ -5,7 +5,7 @@ namespace App.Forms
 {
 	public partial class DataSourceForm : Form
 	{
-		private void EditProTS_Load(object sender, EventArgs e)
+		private void DataSourceForm_Load(object sender, EventArgs e)
 		{
 			this.Text = table.TableName;
 		}

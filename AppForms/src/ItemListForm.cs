@@ -16,7 +16,7 @@ namespace App.Forms
 			return service.Build(values.ToDictionary(v => v.name, v => v.value));
 		}
 
-		private void ASellCalQPost_Load(object sender, EventArgs e)
+		private void ItemListForm_Load(object sender, EventArgs e)
 		{
 			itemView = new DataView(itemManager.Table);
 			gridItems.DataSource = itemView;

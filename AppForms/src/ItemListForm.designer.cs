@@ -34,7 +34,7 @@ namespace App.Forms
 		public ItemListForm()
 		{
 			ItemManager = new Galdalin.POS.BLL.ItemManager();
-			base.Load += ASellCalQPost_Load;
+			base.Load += ItemListForm_Load;
 			InitializeComponent();
 		}
 

@@ -26,8 +26,8 @@ namespace App.Forms
 		{
 			mutex = OneAppMethods.ReturnMutex(null, false);
 			loggedIn = false;
-			base.Load += SetWindow_Load;
-			base.FormClosed += SetWindow_FormClosed;
+			base.Load += LoginForm_Load;
+			base.FormClosed += LoginForm_FormClosed;
 			InitializeComponent();
 		}
 

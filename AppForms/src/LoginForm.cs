@@ -6,7 +6,7 @@ namespace App.Forms
 {
 	public partial class LoginForm : Form
 	{
-		private void SetWindow_Load(object sender, EventArgs e)
+		private void LoginForm_Load(object sender, EventArgs e)
 		{
 			combo1.DisplayMember = "姓名";
 			combo1.ValueMember = "工号";
@@ -27,7 +27,7 @@ namespace App.Forms
 			this.Close();
 		}
 
-		private void SetWindow_FormClosed(object sender, FormClosedEventArgs e)
+		private void LoginForm_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			mutex.Close();
 		}

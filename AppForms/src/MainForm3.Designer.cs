@@ -36,8 +36,8 @@ namespace App.Forms
         [MethodImpl(MethodImplOptions.NoInlining), DebuggerNonUserCode()]
 		public MainForm3()
 		{
-			base.Load += LoginBack_Load;
-			base.FormClosed += LoginBack_FormClosed;
+			base.Load += MainForm3_Load;
+			base.FormClosed += MainForm3_FormClosed;
             InitializeComponent();
 		}
 

@@ -12,7 +12,7 @@ namespace App.Forms
             session = new SessionService();
         }
 
-        internal void LoginBack_Load(object sender, EventArgs e)
+        internal void MainForm3_Load(object sender, EventArgs e)
         {
             LoginForm login = new LoginForm();
             login.ShowDialog(this);
@@ -25,7 +25,7 @@ namespace App.Forms
             this.FillTree();
         }
 
-        private void LoginBack_FormClosed(object sender, FormClosedEventArgs e)
+        private void MainForm3_FormClosed(object sender, FormClosedEventArgs e)
         {
             Application.Exit();
         }

@@ -28,7 +28,7 @@ namespace App.Forms
 		{
 			product = new Galdalin.POS.Interface.ProductInfo();
 			Product = null;
-			base.Load += InsertProvider_Load;
+			base.Load += ProductDetailForm_Load;
             InitializeComponent();
 		}
 

@@ -5,7 +5,7 @@ namespace App.Forms
 {
 	public partial class ProductDetailForm : Form
 	{
-		private void InsertProvider_Load(object sender, EventArgs e)
+		private void ProductDetailForm_Load(object sender, EventArgs e)
 		{
 			valueLabel1.Text = product.编号;
 			valueLabel2.Text = product.名称;

@@ -37,7 +37,7 @@ namespace App.Forms
 			product = new Galdalin.POS.Interface.ProductInfo();
 			Product = null;
 			saved = false;
-			base.Load += InsertProductS_Load;
+			base.Load += ProductEditForm_Load;
             InitializeComponent();
 		}
 

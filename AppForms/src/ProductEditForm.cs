@@ -5,7 +5,7 @@ namespace App.Forms
 {
 	public partial class ProductEditForm : Form
 	{
-		private void InsertProductS_Load(object sender, EventArgs e)
+		private void ProductEditForm_Load(object sender, EventArgs e)
 		{
 			valueLabel1.Text = product.编号;
 			valueLabel2.Text = product.类别;

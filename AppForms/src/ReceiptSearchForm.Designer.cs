@@ -41,7 +41,7 @@ namespace App.Forms
 		{
 			recordId = 2;
 			RecordId = 0;
-			base.Load += EditProT_Load;
+			base.Load += ReceiptSearchForm_Load;
 			InitializeComponent();
 		}
 

@@ -5,7 +5,7 @@ namespace App.Forms
 {
 	public partial class ReceiptSearchForm : Form
 	{
-		private void EditProT_Load(object sender, EventArgs e)
+		private void ReceiptSearchForm_Load(object sender, EventArgs e)
 		{
 			RecordListForm.ShowRecords(recordId, combo1, datePart, buttonSearch, grid);
 		}

@@ -41,7 +41,7 @@ namespace App.Forms
 		{
 			recordId = 2;
 			RecordId = 0;
-			base.Load += ConsumeHistoryT_Load;
+			base.Load += RecordListForm_Load;
 			InitializeComponent();
 		}
 

@@ -8,7 +8,7 @@ namespace App.Forms
 {
 	public partial class RecordListForm : Form
 	{
-		private void ConsumeHistoryT_Load(object sender, EventArgs e)
+		private void RecordListForm_Load(object sender, EventArgs e)
 		{
 			ShowRecords(recordId, combo1, datePart, buttonSearch, grid);
 		}

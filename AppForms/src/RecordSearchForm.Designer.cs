@@ -41,7 +41,7 @@ namespace App.Forms
 		{
 			recordId = 2;
 			RecordId = 0;
-			base.Load += ConsumeHistoryS_Load;
+			base.Load += RecordSearchForm_Load;
 			InitializeComponent();
 		}
 

@@ -5,7 +5,7 @@ namespace App.Forms
 {
 	public partial class RecordSearchForm : Form
 	{
-		private void ConsumeHistoryS_Load(object sender, EventArgs e)
+		private void RecordSearchForm_Load(object sender, EventArgs e)
 		{
 			RecordListForm.ShowRecords(recordId, combo1, datePart, buttonSearch, grid);
 		}

@@ -8,7 +8,7 @@ namespace App.Forms
 {
 	public partial class ReportOptionsForm : Form
 	{
-		private void ConSPosts_Load(object sender, EventArgs e)
+		private void ReportOptionsForm_Load(object sender, EventArgs e)
 		{
 			label6.Text = recordId.ToString();
 			treeCombo.DisplayMember = "名称";

@@ -35,7 +35,7 @@ namespace App.Forms
 		{
 			recordId = 0;
 			RecordId = 0;
-			base.Load += ConSPosts_Load;
+			base.Load += ReportOptionsForm_Load;
 			InitializeComponent();
 		}
 

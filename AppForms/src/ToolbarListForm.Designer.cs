@@ -33,7 +33,7 @@ namespace App.Forms
 		{
 			recordId = 2;
 			RecordId = 0;
-			base.Load += EditPackageT_Load;
+			base.Load += ToolbarListForm_Load;
 			InitializeComponent();
 		}
 
@@ -65,7 +65,7 @@ namespace App.Forms
 			this.grid = new NDataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, ReadOnly = true, AllowUserToAddRows = false };
 			this.grid.Columns.AddRange(new DataGridViewColumn[] { this.column1, this.column2, this.column3, this.column4, this.column5, this.column6, this.column7, this.column8 });
 			this.Controls.AddRange(new Control[] { this.grid, this.loadWait, this.label1, this.toolStrip });
-			this.toolButton1.Click += this.EditPackageT_Load;
+			this.toolButton1.Click += this.ToolbarListForm_Load;
 			this.toolButton2.Click += (sender, e) => this.Close();
 			this.ClientSize = new System.Drawing.Size(640, 360);
 			this.Text = "消费明细";

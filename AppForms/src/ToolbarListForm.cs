@@ -7,7 +7,7 @@ namespace App.Forms
 {
 	public partial class ToolbarListForm : Form
 	{
-		private void EditPackageT_Load(object sender, EventArgs e)
+		private void ToolbarListForm_Load(object sender, EventArgs e)
 		{
 			grid.DataSource = new ViewBuilder(MainForm3.session).Build(new Dictionary<string, object> { ["会员编号"] = recordId });
 		}

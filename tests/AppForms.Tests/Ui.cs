@@ -38,7 +38,7 @@ namespace AppForms.Tests
                 f.textBox1.Text = password;
                 f.buttonOk.PerformClick();
             });
-            main.LoginBack_Load(main, EventArgs.Empty);
+            main.MainForm3_Load(main, EventArgs.Empty);
             return main;
         }
 
