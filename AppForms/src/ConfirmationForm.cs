@@ -7,7 +7,6 @@ namespace App.Forms
 	using App.Resources;
 
 	using System.ComponentModel;
-	using System.Windows.Forms;
 	using HaierLib.Controls;
 	/// <summary>
 	/// Confirmation dialog with a message, up to three buttons and a loading indicator.

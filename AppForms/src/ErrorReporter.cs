@@ -10,7 +10,6 @@ namespace App.Forms
     /// </summary>
     public class ErrorReporter : Form
     {
-        // Fields
         internal IContainer components;
         internal ToolStripSeparator toolStripSeparator1;
         internal ToolStripButton toolStripButton1;

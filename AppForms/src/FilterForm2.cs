@@ -10,7 +10,6 @@ namespace App.Forms
     /// </summary>
     public class FilterForm2 : Form
     {
-        // Fields
         internal IContainer components;
         internal Label label1;
         internal Panel panel1;

@@ -6,14 +6,12 @@ using System.Windows.Forms;
 
 
 using HaierLib.Controls;
-using App.Forms;
 
 namespace App.Forms
 {
     public class InventoryForm : Form
     {
 
-        // Fields
         internal IContainer components;
         internal Panel panel1;
         internal Panel panel2;

@@ -5,13 +5,11 @@ using Galdalin.POS.BLL;
 
 namespace App.Forms
 {
-	using App.Forms;					 
 using App.Resources;
 
 
 
 	using System.ComponentModel;
-	using System.Windows.Forms;
     using HaierLib.Controls;
 	/// <summary>
 	/// Item lookup screen with a master grid above a detail grid, split by a splitter, with filter

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using App.Forms;
 using Galdalin.POS.BLL;
 using HaierLib.Controls;
 namespace App.Forms
@@ -11,7 +10,6 @@ namespace App.Forms
     /// </summary>
     public class LogWriter : Form
     {
-        // Fields
         internal IContainer components;
         internal MTextBox mTextBox1;
         internal ToolStrip toolStrip1;

@@ -2,14 +2,12 @@ using Galdalin.POS.BLL;
 using System.Threading;
 using System.Windows.Forms;
 using HaierLib.Controls;
-using App.Forms;
 
 namespace App.Forms
 {
     public class MainForm2 : Form
     {
 
-        // Fields
         internal bool initialized;
         internal System.Timers.Timer refreshTimer;
         internal SalesReportForm2 salesReportForm;

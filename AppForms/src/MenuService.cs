@@ -11,7 +11,6 @@ namespace App.Forms
     /// </summary>
     public class MenuService : Form
     {
-        // Fields
         internal IContainer components;
         internal ToolStripButton toolStripButton1;
         internal Label label1;

@@ -12,7 +12,6 @@ namespace App.Forms
     /// </summary>
     public class OrderQueryForm : Form
     {
-        // Fields
         internal IContainer components;
         internal Panel panel1;
         internal RadioButton radioButton1;

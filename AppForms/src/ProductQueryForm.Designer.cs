@@ -5,13 +5,11 @@ using System.Windows.Forms;
 
 
 using HaierLib.Controls;
-using App.Forms;
 
 namespace App.Forms
 {
     public class ProductQueryForm : Form
     {
-        // Fields
         internal IContainer components;
         internal ToolStripButton toolStripButton1;
         internal Label label1;

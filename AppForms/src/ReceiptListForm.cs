@@ -11,7 +11,6 @@ namespace App.Forms
     /// </summary>
     public class ReceiptListForm : Form
     {
-        // Fields
         internal IContainer components;
         /// <summary>
         /// MLoading here, unlike the LoadWait used on other forms in this namespace.

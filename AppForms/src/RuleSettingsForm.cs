@@ -19,7 +19,6 @@ namespace App.Forms
     public class RuleSettingsForm : Form
     {
 
-        // Fields
         internal IContainer components;
         internal Label titleLabel;
         internal Panel mainPanel;

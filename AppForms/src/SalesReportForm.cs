@@ -49,22 +49,22 @@ namespace App.Forms
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[2]
             {
               new QueryResult("prompt", this.Owner.SearchBox.Text),
-              new QueryResult("queryfilter", Convert.ToInt32(this.Owner.PeriodBox.SelectedIndex))
+              new QueryResult("queryfilter", this.Owner.PeriodBox.SelectedIndex)
             }, this.Owner.Service).Copy();
             break;
           case 2:
             // Index 2 filters only by SortBox and ignores the search text and the period.
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[1]
             {
-              new QueryResult("Queryorig", Convert.ToInt32(this.Owner.SortBox.SelectedIndex))
+              new QueryResult("Queryorig", this.Owner.SortBox.SelectedIndex)
             }, this.Owner.Service).Copy();
             break;
           case 4:
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[3]
             {
               new QueryResult("prompt", this.Owner.SearchBox.Text),
-              new QueryResult("queryfilter", Convert.ToInt32(this.Owner.PeriodBox.SelectedIndex)),
-              new QueryResult("Queryorig", Convert.ToInt32(this.Owner.SortBox.SelectedIndex))
+              new QueryResult("queryfilter", this.Owner.PeriodBox.SelectedIndex),
+              new QueryResult("Queryorig", this.Owner.SortBox.SelectedIndex)
             }, this.Owner.Service).Copy();
             break;
           case 5:
@@ -72,7 +72,7 @@ namespace App.Forms
             // yyyy-MM-dd, for example 2020-03-31.
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[3]
             {
-              new QueryResult("queryfilter", Convert.ToInt32(this.Owner.PeriodBox.SelectedIndex)),
+              new QueryResult("queryfilter", this.Owner.PeriodBox.SelectedIndex),
               new QueryResult("startdate", this.Owner.DatePart.Text),
               new QueryResult("enddate", this.Owner.DatePart.uP().ToString("yyyy-MM-dd"))
             }, this.Owner.Service).Copy();
@@ -81,7 +81,7 @@ namespace App.Forms
             // Sends the same parameters as index 5.
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[3]
             {
-              new QueryResult("queryfilter", Convert.ToInt32(this.Owner.PeriodBox.SelectedIndex)),
+              new QueryResult("queryfilter", this.Owner.PeriodBox.SelectedIndex),
               new QueryResult("startdate", this.Owner.DatePart.Text),
               new QueryResult("enddate", this.Owner.DatePart.uP().ToString("yyyy-MM-dd"))
             }, this.Owner.Service).Copy();
@@ -90,7 +90,7 @@ namespace App.Forms
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[4]
             {
               new QueryResult("prompt", this.Owner.SearchBox.Text),
-              new QueryResult("queryfilter", Convert.ToInt32(this.Owner.PeriodBox.SelectedIndex)),
+              new QueryResult("queryfilter", this.Owner.PeriodBox.SelectedIndex),
               new QueryResult("startdate", this.Owner.DatePart.Text),
               new QueryResult("enddate", this.Owner.DatePart.uP().ToString("yyyy-MM-dd"))
             }, this.Owner.Service).Copy();

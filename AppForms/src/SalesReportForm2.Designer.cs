@@ -3,13 +3,11 @@ using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
 using HaierLib.Controls;
-using App.Forms;
 
 namespace App.Forms
 {
     public class SalesReportForm2 : Form
     {
-        // Fields
         internal AQ service;
         internal ItemListForm itemListForm;
         internal ProductTreeForm productTreeForm;

@@ -8,7 +8,6 @@ namespace App.Forms
 	using App.Resources;
 
 	using System.ComponentModel;
-	using System.Windows.Forms;
 	using HaierLib.Controls;
 	/// <summary>
 	/// Sales report screen with date, option and combo filters, a master grid and a detail grid.

@@ -8,7 +8,6 @@ namespace App.Forms
     /// </summary>
     public class SortOptionForm : Form
     {
-        // Fields
         internal bool confirmed;
         /// <summary>
         /// The confirmed flag above is the only state kept besides controls.

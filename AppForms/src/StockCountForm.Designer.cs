@@ -6,14 +6,12 @@ using System.Windows.Forms;
 
 
 using HaierLib.Controls;
-using App.Forms;
 
 namespace App.Forms
 {
     public class StockCountForm : Form
     {
 
-        // Fields
         internal IContainer components;
         internal Label label1;
         internal ToolStrip toolStrip1;

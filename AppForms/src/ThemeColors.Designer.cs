@@ -1,5 +1,4 @@
 using HaierLib.Controls;
-using App.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
