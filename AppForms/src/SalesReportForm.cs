@@ -13,8 +13,8 @@ namespace App.Forms
     {
       this.Service = new ViewBuilder(MainForm3.session);
       this.InitializeComponent();
-      this.SortBox.Items.AddRange(this.Service.Sources());
-      this.SortBox.SelectedIndex = 0;
+      this.SourceBox.Items.AddRange(this.Service.Sources());
+      this.SourceBox.SelectedIndex = 0;
     }
 
     /// <summary>
@@ -35,12 +35,12 @@ namespace App.Forms
       internal SalesReportForm Owner;
 
       /// <summary>
-      /// Picks query parameters from PeriodBox.SelectedIndex; any index outside 0 to 7 leaves
+      /// Picks query parameters from QueryModeBox.SelectedIndex; any index outside 0 to 7 leaves
       /// LookupTable as it was.
       /// </summary>
       internal void LoadTable()
       {
-        switch (this.Owner.PeriodBox.SelectedIndex)
+        switch (this.Owner.QueryModeBox.SelectedIndex)
         {
           case 0:
           case 1:
@@ -49,22 +49,22 @@ namespace App.Forms
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[2]
             {
               new QueryResult("prompt", this.Owner.SearchBox.Text),
-              new QueryResult("queryfilter", this.Owner.PeriodBox.SelectedIndex)
+              new QueryResult("queryfilter", this.Owner.QueryModeBox.SelectedIndex)
             }, this.Owner.Service).Copy();
             break;
           case 2:
-            // Index 2 filters only by SortBox and ignores the search text and the period.
+            // Index 2 filters only by SourceBox and ignores the search text and the dates.
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[1]
             {
-              new QueryResult("Queryorig", this.Owner.SortBox.SelectedIndex)
+              new QueryResult("Queryorig", this.Owner.SourceBox.SelectedIndex)
             }, this.Owner.Service).Copy();
             break;
           case 4:
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[3]
             {
               new QueryResult("prompt", this.Owner.SearchBox.Text),
-              new QueryResult("queryfilter", this.Owner.PeriodBox.SelectedIndex),
-              new QueryResult("Queryorig", this.Owner.SortBox.SelectedIndex)
+              new QueryResult("queryfilter", this.Owner.QueryModeBox.SelectedIndex),
+              new QueryResult("Queryorig", this.Owner.SourceBox.SelectedIndex)
             }, this.Owner.Service).Copy();
             break;
           case 5:
@@ -72,7 +72,7 @@ namespace App.Forms
             // yyyy-MM-dd, for example 2020-03-31.
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[3]
             {
-              new QueryResult("queryfilter", this.Owner.PeriodBox.SelectedIndex),
+              new QueryResult("queryfilter", this.Owner.QueryModeBox.SelectedIndex),
               new QueryResult("startdate", this.Owner.DatePart.Text),
               new QueryResult("enddate", this.Owner.DatePart.uP().ToString("yyyy-MM-dd"))
             }, this.Owner.Service).Copy();
@@ -81,7 +81,7 @@ namespace App.Forms
             // Sends the same parameters as index 5.
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[3]
             {
-              new QueryResult("queryfilter", this.Owner.PeriodBox.SelectedIndex),
+              new QueryResult("queryfilter", this.Owner.QueryModeBox.SelectedIndex),
               new QueryResult("startdate", this.Owner.DatePart.Text),
               new QueryResult("enddate", this.Owner.DatePart.uP().ToString("yyyy-MM-dd"))
             }, this.Owner.Service).Copy();
@@ -90,7 +90,7 @@ namespace App.Forms
             this.LookupTable = ItemListForm.BuildTable(new QueryResult[4]
             {
               new QueryResult("prompt", this.Owner.SearchBox.Text),
-              new QueryResult("queryfilter", this.Owner.PeriodBox.SelectedIndex),
+              new QueryResult("queryfilter", this.Owner.QueryModeBox.SelectedIndex),
               new QueryResult("startdate", this.Owner.DatePart.Text),
               new QueryResult("enddate", this.Owner.DatePart.uP().ToString("yyyy-MM-dd"))
             }, this.Owner.Service).Copy();

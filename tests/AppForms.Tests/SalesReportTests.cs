@@ -28,19 +28,19 @@ namespace AppForms.Tests
         [Fact]
         public void LookupFindsTheTextInTheChosenColumn()
         {
-            Assert.Equal("1002 1006", Run(f => { f.PeriodBox.SelectedIndex = 3; f.SearchBox.Text = "蛋糕"; }));
+            Assert.Equal("1002 1006", Run(f => { f.QueryModeBox.SelectedIndex = 3; f.SearchBox.Text = "蛋糕"; }));
         }
 
         [Fact]
         public void SortBoxOnlyChoiceSelectsBySource()
         {
-            Assert.Equal("1003 1008", Run(f => { f.PeriodBox.SelectedIndex = 2; f.SearchBox.Text = "蛋糕"; f.SortBox.SelectedItem = "小程序"; }));
+            Assert.Equal("1003 1008", Run(f => { f.QueryModeBox.SelectedIndex = 2; f.SearchBox.Text = "蛋糕"; f.SourceBox.SelectedItem = "小程序"; }));
         }
 
         [Fact]
         public void TextAndSourceChoiceAppliesBoth()
         {
-            Assert.Equal("1008", Run(f => { f.PeriodBox.SelectedIndex = 4; f.SearchBox.Text = "橙汁"; f.SortBox.SelectedItem = "小程序"; }));
+            Assert.Equal("1008", Run(f => { f.QueryModeBox.SelectedIndex = 4; f.SearchBox.Text = "橙汁"; f.SourceBox.SelectedItem = "小程序"; }));
         }
 
         [Fact]
@@ -48,7 +48,7 @@ namespace AppForms.Tests
         {
             Assert.Equal("1003 1004 1005", Run(f =>
             {
-                f.PeriodBox.SelectedIndex = 5;
+                f.QueryModeBox.SelectedIndex = 5;
                 f.DatePart.Text = "2026-11-01";
                 ((DateTimePicker)f.DatePart.Controls[0]).Value = new DateTime(2026, 11, 20);
             }));
@@ -59,7 +59,7 @@ namespace AppForms.Tests
         {
             Assert.Equal("", Run(f =>
             {
-                f.PeriodBox.SelectedIndex = 7;
+                f.QueryModeBox.SelectedIndex = 7;
                 f.SearchBox.Text = "拿铁'";
                 f.DatePart.Text = "2026-10-01";
                 ((DateTimePicker)f.DatePart.Controls[0]).Value = new DateTime(2026, 12, 31);
